@@ -25,15 +25,15 @@ namespace MonteCarlo
 
         static void Main(string[] args)
         {
-            int oDT = Environment.TickCount;
+            int początek = Environment.TickCount;
 
             Console.WriteLine("Wynik: " + oblicz());
 
-            int oDTK = Environment.TickCount;
+            int koniec = Environment.TickCount;
 
             // In unchecked arithmetic the difference stays correct even if TickCount wraps between
             // the two readings.
-            Console.WriteLine("Czas działania programu: " + (oDTK - oDT) + " ms");
+            Console.WriteLine("Czas działania programu: " + (koniec - początek) + " ms");
         }
     }
 }
